@@ -1,4 +1,3 @@
-#pragma warning disable 219
 /// <summary>
 /// Holds every circle and rectangle program as a static field. The class has no instance members,
 /// and all the work happens in the static constructor.
