@@ -27,13 +27,13 @@ namespace Uno.Runtime.Implementation.ShaderBackends.OpenGL
         {
             var attributes = names.Skip(constCount).Take(attribCount).ToArray();
             var uniforms = names.Skip(constCount + attribCount).ToArray();
-            Find(attributes, "attribute", vertexSource);
-            Find(uniforms, "uniform", vertexSource + "\n" + fragmentSource);
+            RequireDeclared(attributes, "attribute", vertexSource);
+            RequireDeclared(uniforms, "uniform", vertexSource + "\n" + fragmentSource);
             return new GLProgram(vertexSource, fragmentSource, names.Take(constCount).ToArray(), attributes, uniforms);
         }
 
         // Throws for the first name that no declaration of this kind in the source holds.
-        static void Find(string[] names, string kind, string source)
+        static void RequireDeclared(string[] names, string kind, string source)
         {
             var declared = Regex.Matches(source, @"\b" + kind + @"\s+\w+\s+([^;]+);")
                 .SelectMany(m => m.Groups[1].Value.Split(','))
